@@ -27,8 +27,7 @@ public class TriggerAddForce : MonoBehaviour
             direction.y = 0;
             direction.Normalize();
             // The origin sits one unit toward the camera, so the push points away from it.
-            direction = transform.position - direction;
-            rb.AddExplosionForce(data.explosionForce, direction, data.explosionRadius);
+            rb.AddExplosionForce(data.explosionForce, transform.position - direction, data.explosionRadius);
         }
     }
 }

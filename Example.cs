@@ -7,13 +7,13 @@ Rigidbody body = new();
 TriggerAddForce trigger = new();
 new GameObject { body, trigger };
 Camera.main = new();
-GameObject view = new() { Camera.main };
-view.position = new(0, 2, -10);
+new GameObject { Camera.main }.position = new(0, 2, -10);
 
 void Send(string name, params object[] args) =>
     typeof(TriggerAddForce).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(trigger, args);
 
 Send("Start");
+Send("OnTriggerEnter", new GameObject { new Collider() }[0]);
 foreach (var type in Enum.GetValues<ExplosionData.ExplosionType>())
 {
     Collider collider = new();

@@ -6,7 +6,7 @@ public static class Vector3Extensions
 {
     extension(ref Vector3 v)
     {
-        public float y { get => v.Y; set => v.Y = value; }
+        public float y { set => v.Y = value; }
         public void Normalize() => v = Vector3.Normalize(v);
     }
 }
